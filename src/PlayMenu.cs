@@ -50,7 +50,7 @@ public class PlayMenu : MonoBehaviour {
 	}
 
 	public void LikeUs(){
-		Application.OpenURL ("https://play.google.com/store/apps/dev?id=com.dravotro.heli.shootdown.defence");
+		Application.OpenURL ("https://play.google.com/store/apps/details?id=com.dravotro.heli.shootdown.defence");
 	}
 
 	public void MoreApps(){

@@ -14,7 +14,7 @@ public class height_controll : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-		float terrainHeightWhereObjectIs = Terrain.activeTerrain.SampleHeight (transform.position);
+		float terrainHeightWhereObjectIs = Terrain.activeTerrain.SampleHeight (transform.position) + Terrain.activeTerrain.transform.position.y;
 		// Only raises the object to ground level when it is below; being above is left untouched.
 		if (terrainHeightWhereObjectIs > transform.position.y) {
 			transform.position = new Vector3 (transform.position.x, terrainHeightWhereObjectIs, transform.position.z);
