@@ -26,7 +26,7 @@ public class Distance_CalCulate : MonoBehaviour
     void OnGUI()
     {
        // Skin needs at least one custom style; the label's left edge starts at screen centre.
-       GUI.Label(new Rect(Screen.width * 0.5f, Screen.height * 0.01f, Screen.height * 0.2f, Screen.height * 0.2f), "Distance : " + distance + string.Empty, guiSkin.customStyles[0]);
+       GUI.Label(new Rect(Screen.width * 0.5f, Screen.height * 0.01f, Screen.height * 0.2f, Screen.height * 0.2f), "Distance : " + distance, guiSkin.customStyles[0]);
 
       
     }
