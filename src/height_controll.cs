@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class height_controll : MonoBehaviour
 {
-	public height_controll ()
-	{
-	}
-
 	// Use this for initialization
 	void Start ()
 	{
